@@ -17,7 +17,10 @@ while ((line = Console.ReadLine()) != null)
 	try
 	{
 		UIButton.current = new GameObject(words[^1]).AddComponent<UIButton>();
-		typeof(UIManager).GetMethod(words[0]).Invoke(ui, null);
+		if (words[0] == "LoadMenu")
+			new GameObject("UIManager").AddComponent<UIManager>();
+		else
+			typeof(UIManager).GetMethod(words[0]).Invoke(ui, null);
 	}
 	catch (Exception e)
 	{

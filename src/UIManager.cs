@@ -17,6 +17,7 @@ public class UIManager : MonoBehaviour {
 		} else {
 			// _instance reference already exist, destroy.
 			DestroyImmediate (gameObject);
+			return;
 		}
 		
 		bannerid = "YOUR_ADMOB_BANNER_AD_UNIT_ID";
