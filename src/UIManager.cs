@@ -20,10 +20,10 @@ public class UIManager : MonoBehaviour {
 			return;
 		}
 		
-		bannerid = "YOUR_ADMOB_BANNER_AD_UNIT_ID";
+		bannerId = "YOUR_ADMOB_BANNER_AD_UNIT_ID";
 		interstitialId = "YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID";
 		
-		bannerView = new BannerView(bannerid, AdSize.Banner, AdPosition.Bottom);
+		bannerView = new BannerView(bannerId, AdSize.Banner, AdPosition.Bottom);
 		AdRequest request = new AdRequest.Builder().Build();
 		bannerView.LoadAd(request);
 		
@@ -56,7 +56,7 @@ public class UIManager : MonoBehaviour {
 	public GameObject SelectKit;
 	public GameObject GameScreen;
 	public GameObject ResultScreen;
-	string bannerid;
+	string bannerId;
 	string interstitialId;
 	BannerView bannerView;
 	InterstitialAd interstitial;
