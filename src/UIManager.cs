@@ -91,7 +91,7 @@ public class UIManager : MonoBehaviour {
 		}
 		else
 		{
-			if (this.interstitial.IsLoaded()) {
+			if (interstitial.IsLoaded()) {
 				interstitial.Show();
 			}
 		}
